@@ -14,9 +14,9 @@ namespace WorkoutApp {
     /// OpenWorkout
     /// </summary>
     public class OpenWorkout : System.Windows.Window, System.Windows.Markup.IComponentConnector {
-        public static User user1;
+        public User user1;
         
-        public static Workout ComCircuit;
+        public Workout ComCircuit;
 
         internal System.Windows.Controls.TextBlock Circuit1Station2Txt;
         internal System.Windows.Controls.TextBlock Circuit1Station3Txt;
