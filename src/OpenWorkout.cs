@@ -14,9 +14,9 @@ namespace WorkoutApp {
     /// OpenWorkout
     /// </summary>
     public class OpenWorkout : System.Windows.Window, System.Windows.Markup.IComponentConnector {
-        public User user1;
+        public User user;
         
-        public Workout ComCircuit;
+        public Workout workout;
 
         internal System.Windows.Controls.TextBlock Circuit1Station2Txt;
         internal System.Windows.Controls.TextBlock Circuit1Station3Txt;
@@ -49,27 +49,27 @@ namespace WorkoutApp {
         public OpenWorkout(Workout workout, User user) {
            InitializeComponent();
             this.DataContext = workout;
-            ComCircuit = workout;
-            user1 = user;
+            this.workout = workout;
+            this.user = user;
                 
         }
 
         private void CompletedCircuit1_Click(object sender, RoutedEventArgs e) {
-            CompletCircuit completedCircuit = Utils.CreateCompletedCircuit(user1.Username, ComCircuit.Circuit1, "Circuit 1");
+            CompletCircuit completedCircuit = Utils.CreateCompletedCircuit(user.Username, workout.Circuit1, "Circuit 1");
             Database.InsertCompletedWorkout(completedCircuit);
             MessageBox.Show("Workout Completed!!");
         }
 
         private void CompletedCircuit2_Click(object sender, RoutedEventArgs e)
         {
-            CompletCircuit completedCircuit = Utils.CreateCompletedCircuit(user1.Username, ComCircuit.Circuit2, "Circuit 2");
+            CompletCircuit completedCircuit = Utils.CreateCompletedCircuit(user.Username, workout.Circuit2, "Circuit 2");
             Database.InsertCompletedWorkout(completedCircuit);
             MessageBox.Show("Workout Completed!!");
         }
 
         private void CompletedCircuit3_Click(object sender, RoutedEventArgs e)
         {
-            CompletCircuit completedCircuit = Utils.CreateCompletedCircuit(user1.Username, ComCircuit.Circuit3, "Circuit 3");
+            CompletCircuit completedCircuit = Utils.CreateCompletedCircuit(user.Username, workout.Circuit3, "Circuit 3");
             Database.InsertCompletedWorkout(completedCircuit);
             MessageBox.Show("Workout Completed!!");
         }
