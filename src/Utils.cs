@@ -5,9 +5,9 @@ namespace WorkoutApp
     /// </summary>
     public static class Utils
     {
-        public static CompletCircuit CreateCompletedCircuit(string name, Circuit circuit, string circuitName)
+        public static CompletCircuit CreateCompletedCircuit(string username, Circuit circuit, string circuitName)
         {
-            return new CompletCircuit { Username = name, CircuitName = circuitName, Circuit = circuit };
+            return new CompletCircuit { Username = username, CircuitName = circuitName, Circuit = circuit };
         }
     }
 }
